@@ -13,7 +13,7 @@ namespace KomunikacjaZCzujka
         /// Reads Language*.resources from the LANG folder beside the executable; static fields
         /// below query it at first use of the class.
         /// </summary>
-        public static ResourceManager resman = ResourceManager.CreateFileBasedResourceManager("Language", System.Windows.Forms.Application.StartupPath + "/LANG", null);
+        public static ResourceManager resman = ResourceManager.CreateFileBasedResourceManager("Language", Application.StartupPath + "/LANG", null);
         /// <summary>
         /// Indexed by model code; unknown codes within range yield an empty name.
         /// </summary>
